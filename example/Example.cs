@@ -20,8 +20,8 @@ namespace Example
             {
                 string[] parts = arg.Split(new[] { '=' }, 2);
                 string[] names = parts[0].Split('.');
-                Type type = Array.Find(classes, c => names.Length == 2 && c.Name == names[0]);
-                PropertyInfo property = parts.Length == 2 ? type?.GetProperty(names[1]) : null;
+                PropertyInfo property = parts.Length == 2 && names.Length == 2
+                    ? Array.Find(classes, c => c.Name == names[0])?.GetProperty(names[1]) : null;
                 if (property == null)
                 {
                     Console.Error.WriteLine("Not ApplicationInfo.Property=value or UserSession.Property=value: " + arg);
